@@ -892,7 +892,7 @@ namespace ReBrander
                         return false;
                     }
                 }
-            else if (Form1.registration.embededRegistration)
+            if (Form1.registration.embededRegistration)
             {
                 if (this.textBoxActivationKey.Text != "" && this.textBoxActivationKey.Text != "XXXXXXXXX")
                 {
