@@ -538,14 +538,16 @@ namespace ReBrander
                         // gzip-compressed XML lands in the outer catch and is left untouched.
                         FileStream fs = new FileStream(textBoxSettingsFile.Text, FileMode.Open, FileAccess.Read);
                         GZipStream gs = new GZipStream(fs, CompressionMode.Decompress);
-                        StreamReader sr = new StreamReader(gs);
-
-                        // The parsed document is not used further. Parsing only proves the file is
-                        // a readable settings file before FileMode.Create below empties it.
-                        XDocument xmlDoc = XDocument.Parse(sr.ReadToEnd());
-                        // Closing the reader also closes the gzip and file streams beneath it.
-                        // Without this the rewrite below could not open the same path for writing.
-                        sr.Close();
+                        using (StreamReader sr = new StreamReader(gs))
+                        {
+                            // The parsed document is not used further. Parsing only proves the file is
+                            // a readable settings file before FileMode.Create below empties it.
+                            XDocument xmlDoc = XDocument.Parse(sr.ReadToEnd());
+                            // Closing the reader also closes the gzip and file streams beneath it,
+                            // and the using block does so when parsing throws. Without this the
+                            // rewrite below could not open the same path for writing.
+                            sr.Close();
+                        }
 
                         try
                         {
@@ -1110,10 +1112,12 @@ namespace ReBrander
                     // at the end.
                     FileStream fs = new FileStream(textBoxSettingsFile.Text.ToString(), FileMode.Open, FileAccess.Read);
                     GZipStream gs = new GZipStream(fs, CompressionMode.Decompress);
-                    StreamReader sr = new StreamReader(gs);
-
-                    XDocument xmlDoc = XDocument.Parse(sr.ReadToEnd());
-                    sr.Close();
+                    XDocument xmlDoc;
+                    using (StreamReader sr = new StreamReader(gs))
+                    {
+                        xmlDoc = XDocument.Parse(sr.ReadToEnd());
+                        sr.Close();
+                    }
 
                     IEnumerable<string> applicationIDs = from el in xmlDoc.Descendants("applicationID") select (string)el.Value;
 
@@ -1396,7 +1400,7 @@ namespace ReBrander
                         applicationIDs = from el in xmlDoc.Descendants("adURL") select (string)el.Value;
                         foreach (string register in applicationIDs)
                         {
-                            if (textBoxActivationKey.Text != register)
+                            if (textBoxAdURL.Text != register)
                             {
                                 if (this.Settings.adURL == register)
                                 {
@@ -1711,7 +1715,9 @@ namespace ReBrander
                 if (LoadedSettings.activated)
                 {
                     // Checking Unlocked hides the registration fields. Their text is still
-                    // refreshed below, so switching back to Full shows the loaded values.
+                    // refreshed, so switching back to Full shows the loaded values.
+                    this.textBoxWebFormID.Text = LoadedSettings.meta_web_form_id;
+                    this.textBoxListName.Text = LoadedSettings.listname;
                     radioButtonUnlocked.Checked = true;
                 }
                 else if (LoadedSettings.trialActivated)
@@ -1722,9 +1728,10 @@ namespace ReBrander
                 else
                 {
                     // The box text is set before the radio buttons change. The mode handlers only
-                    // fill boxes that are empty, so they keep these loaded values.
-                    this.textBoxWebFormID.Text = LoadedSettings.meta_web_form_id;
-                    this.textBoxListName.Text = LoadedSettings.listname;
+                    // fill boxes that are empty, so they keep these loaded values. In Web Interface
+                    // mode the boxes hold the registration and thank-you page URLs.
+                    this.textBoxWebFormID.Text = LoadedSettings.embededRegistration ? LoadedSettings.registerURL : LoadedSettings.meta_web_form_id;
+                    this.textBoxListName.Text = LoadedSettings.embededRegistration ? LoadedSettings.thankYouURL : LoadedSettings.listname;
 
                     // Full runs first so the registration and opt-in groups become visible. Then
                     // the specific mode buttons below narrow the layout down.
@@ -1807,16 +1814,16 @@ namespace ReBrander
                 this.Settings.linkText7 = this.textBoxLink7.Text.Trim().ToLower() == "null" ? this.Settings.linkText7 : this.textBoxLink7.Text;
                 this.Settings.linkURL7 = this.textBoxLinkURL7.Text.Trim().ToLower() == "null" ? this.Settings.linkURL7 : this.textBoxLinkURL7.Text;
                 this.Settings.emailPrivacy = this.textBoxEmailPrivacyURL.Text.Trim().ToLower() == "null" ? this.Settings.emailPrivacy : this.textBoxEmailPrivacyURL.Text;
-                this.Settings.meta_web_form_id = this.textBoxWebFormID.Text.Trim().ToLower() == "null" ? this.Settings.meta_web_form_id : this.textBoxWebFormID.Text;
+                this.Settings.meta_web_form_id = Form1.registration.embededRegistration || this.textBoxWebFormID.Text.Trim().ToLower() == "null" ? this.Settings.meta_web_form_id : this.textBoxWebFormID.Text;
                 this.Settings.formName = this.textBoxApplicationName.Text.Trim().ToLower() == "null" ? this.Settings.formName : this.textBoxApplicationName.Text;
                 this.Settings.adTabName = this.textBoxTabName.Text.Trim().ToLower() == "null" ? this.Settings.adTabName : this.textBoxTabName.Text;
                 this.Settings.adURL = this.textBoxAdURL.Text.Trim().ToLower() == "null" ? this.Settings.adURL : this.textBoxAdURL.Text;
-                // The web form ID box feeds both meta_web_form_id and registerURL, and the list
-                // name box feeds both thankYouURL and listname. Whichever mode is active, all of
-                // these fields get the same text.
-                this.Settings.registerURL = this.textBoxWebFormID.Text.Trim().ToLower() == "null" ? this.Settings.registerURL : this.textBoxWebFormID.Text;
-                this.Settings.thankYouURL = this.textBoxListName.Text.Trim().ToLower() == "null" ? this.Settings.thankYouURL : this.textBoxListName.Text;
-                this.Settings.listname =  this.textBoxListName.Text.Trim().ToLower() == "null" ? this.Settings.listname : this.textBoxListName.Text;
+                // The web form ID box feeds meta_web_form_id, or registerURL in Web Interface mode,
+                // and the list name box feeds listname, or thankYouURL in that mode. The other
+                // mode's fields keep the object's values.
+                this.Settings.registerURL = !Form1.registration.embededRegistration || this.textBoxWebFormID.Text.Trim().ToLower() == "null" ? this.Settings.registerURL : this.textBoxWebFormID.Text;
+                this.Settings.thankYouURL = !Form1.registration.embededRegistration || this.textBoxListName.Text.Trim().ToLower() == "null" ? this.Settings.thankYouURL : this.textBoxListName.Text;
+                this.Settings.listname =  Form1.registration.embededRegistration || this.textBoxListName.Text.Trim().ToLower() == "null" ? this.Settings.listname : this.textBoxListName.Text;
                 this.Settings.confirmSite = this.textBoxConfirmationURL.Text.Trim().ToLower() == "null" ? this.Settings.confirmSite : this.textBoxConfirmationURL.Text;
             }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 
 namespace ReBrander{
 public static class LoadedSettings
@@ -7,11 +8,12 @@ public static class LoadedSettings
         /// Builds the signup query from the fields' values at call time, so any overwrites made
         /// elsewhere show up in the result. Keys always appear in this fixed order with no leading
         /// '?'. An empty field still emits its "key=" pair; for example, an empty name gives
-        /// "...&amp;name=&amp;email=...".
+        /// "...&amp;name=&amp;email=...". Each value is URL-encoded, so an '&amp;', '+' or space
+        /// reaches the server as typed.
         /// </summary>
         public static string aweberParameters()
         {
-            return "meta_web_form_id=" + meta_web_form_id + "&meta_split_id=" + meta_split_id + "&listname=" + listname + "&redirect=" + redirect + "&meta_adtracking=" + meta_adtracking + "&meta_message=" + meta_message + "&meta_required=" + meta_required + "&meta_forward_vars=" + meta_forward_vars + "&meta_tooltip=" + meta_tooltip + "&name=" + name + "&email=" + email;
+            return "meta_web_form_id=" + WebUtility.UrlEncode(meta_web_form_id) + "&meta_split_id=" + WebUtility.UrlEncode(meta_split_id) + "&listname=" + WebUtility.UrlEncode(listname) + "&redirect=" + WebUtility.UrlEncode(redirect) + "&meta_adtracking=" + WebUtility.UrlEncode(meta_adtracking) + "&meta_message=" + WebUtility.UrlEncode(meta_message) + "&meta_required=" + WebUtility.UrlEncode(meta_required) + "&meta_forward_vars=" + WebUtility.UrlEncode(meta_forward_vars) + "&meta_tooltip=" + WebUtility.UrlEncode(meta_tooltip) + "&name=" + WebUtility.UrlEncode(name) + "&email=" + WebUtility.UrlEncode(email);
         }
         #region LoadedVariables
         public static string defaultDisplay = "XXXXXXXXX";

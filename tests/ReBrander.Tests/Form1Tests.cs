@@ -149,18 +149,20 @@ namespace ReBrander.Tests
             Assert.DoesNotContain(Get<TabPage>("tabPageAdRotation"), Tabs.TabPages.Cast<TabPage>());
         }
 
+        // The web form ID box shows the field of the loaded mode, also while Unlocked hides it.
         [Theory]
-        [InlineData("activated", "radioButtonUnlocked")]
-        [InlineData("embededRegistration", "radioButtonWebInterface")]
-        public void LoadPicksTheModeFromTheFlags(string flag, string radio)
+        [InlineData("activated", "radioButtonUnlocked", "12345")]
+        [InlineData("embededRegistration", "radioButtonWebInterface", "http://www.acme.com/register")]
+        public void LoadPicksTheModeFromTheFlags(string flag, string radio, string webFormBox)
         {
-            var settings = new Settings();
+            var settings = new Settings { meta_web_form_id = "12345", registerURL = "http://www.acme.com/register" };
             typeof(Settings).GetField(flag).SetValue(settings, true);
             Box("textBoxSettingsFile").Text = Write(settings);
 
             Press("buttonLoad");
 
             Assert.True(Radio(radio).Checked);
+            Assert.Equal(webFormBox, Box("textBoxWebFormID").Text);
         }
 
         [Fact]
@@ -194,7 +196,8 @@ namespace ReBrander.Tests
             Assert.Equal("http://www.acme.com/7", branded.linkURL7);
             Assert.Equal("KEY-1", branded.activationKey);
             Assert.Equal("12345", branded.meta_web_form_id);
-            Assert.Equal("12345", branded.registerURL);
+            // Outside Web Interface mode the box leaves the registration page URL alone.
+            Assert.Equal(new Settings().registerURL, branded.registerURL);
             Assert.True(branded.reqRegister);
             // NULL keeps the value that the settings object already held.
             Assert.Equal(new Settings().formName, branded.formName);
