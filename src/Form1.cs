@@ -1110,7 +1110,7 @@ namespace ReBrander
                     // The whole file is read into memory and the reader is closed before any
                     // processing. A missing, unreadable or malformed file goes to the single catch
                     // at the end.
-                    FileStream fs = new FileStream(textBoxSettingsFile.Text.ToString(), FileMode.Open, FileAccess.Read);
+                    FileStream fs = new FileStream(textBoxSettingsFile.Text, FileMode.Open, FileAccess.Read);
                     GZipStream gs = new GZipStream(fs, CompressionMode.Decompress);
                     XDocument xmlDoc;
                     using (StreamReader sr = new StreamReader(gs))
@@ -1119,7 +1119,7 @@ namespace ReBrander
                         sr.Close();
                     }
 
-                    IEnumerable<string> applicationIDs = from el in xmlDoc.Descendants("applicationID") select (string)el.Value;
+                    IEnumerable<string> applicationIDs = from el in xmlDoc.Descendants("applicationID") select el.Value;
 
                     // If the file holds several applicationID elements, the last one wins. If it
                     // has none, applicationID stays null and the comparison below fails.
@@ -1136,7 +1136,7 @@ namespace ReBrander
                         // leaves its LoadedSettings field as it was. Convert.ToBoolean throws on
                         // text other than true or false, and that sends the whole load to the
                         // catch.
-                        applicationIDs = from el in xmlDoc.Descendants("register") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("register") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             // Every branch of this nested test ends up storing the file's value.
@@ -1156,7 +1156,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.register = Convert.ToBoolean(register);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("reqRegister") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("reqRegister") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (radioButtonDouble.Checked != Convert.ToBoolean(register))
@@ -1173,7 +1173,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.reqRegister = Convert.ToBoolean(register);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("activated") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("activated") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (radioButtonUnlocked.Checked != Convert.ToBoolean(register))
@@ -1190,7 +1190,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.activated = Convert.ToBoolean(register);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("embededRegistration") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("embededRegistration") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (radioButtonWebInterface.Checked != Convert.ToBoolean(register))
@@ -1207,7 +1207,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.embededRegistration = Convert.ToBoolean(register);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adShown") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("adShown") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (checkBoxDisplayAd.Checked != Convert.ToBoolean(register))
@@ -1224,7 +1224,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.adShown = Convert.ToBoolean(register);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adTabShown") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("adTabShown") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (checkBoxDisplayExtraTab.Checked != Convert.ToBoolean(register))
@@ -1244,7 +1244,7 @@ namespace ReBrander
                         // For string fields, a file value equal to this program's own default is
                         // swapped for the display placeholder. That makes it show as an unfilled
                         // field instead of looking like reseller input.
-                        applicationIDs = from el in xmlDoc.Descendants("activationKey") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("activationKey") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxActivationKey.Text != register)
@@ -1261,7 +1261,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.activationKey = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("companyName") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("companyName") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxCompanyName.Text != register)
@@ -1278,7 +1278,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.companyName = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("companySite") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("companySite") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxCompanySite.Text != register)
@@ -1295,7 +1295,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.companySite = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("emailPrivacy") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("emailPrivacy") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxEmailPrivacyURL.Text != register)
@@ -1312,7 +1312,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.emailPrivacy = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("meta_web_form_id") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("meta_web_form_id") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxWebFormID.Text != register)
@@ -1329,7 +1329,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.meta_web_form_id = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("listname") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("listname") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxListName.Text != register)
@@ -1346,7 +1346,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.listname = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("confirmSite") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("confirmSite") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxConfirmationURL.Text != register)
@@ -1363,7 +1363,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.confirmSite = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("formName") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("formName") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (this.textBoxApplicationName.Text != register)
@@ -1380,7 +1380,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.formName = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adTabName") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("adTabName") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxTabName.Text != register)
@@ -1397,7 +1397,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.adTabName = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adURL") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("adURL") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxAdURL.Text != register)
@@ -1414,7 +1414,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.adURL = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("registerURL") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("registerURL") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxWebFormID.Text != register)
@@ -1431,7 +1431,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.registerURL = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("thankYouURL") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("thankYouURL") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxListName.Text != register)
@@ -1448,7 +1448,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.thankYouURL = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkText") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLink1.Text != register)
@@ -1465,7 +1465,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkText = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkURL") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLinkURL1.Text != register)
@@ -1482,7 +1482,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkURL = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText2") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkText2") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLink2.Text != register)
@@ -1499,7 +1499,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkText2 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL2") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkURL2") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLinkURL2.Text != register)
@@ -1516,7 +1516,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkURL2 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText3") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkText3") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLink3.Text != register)
@@ -1533,7 +1533,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkText3 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL3") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkURL3") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLinkURL3.Text != register)
@@ -1550,7 +1550,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkURL3 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText4") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkText4") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLink4.Text != register)
@@ -1567,7 +1567,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkText4 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL4") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkURL4") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLinkURL4.Text != register)
@@ -1584,7 +1584,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkURL4 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText5") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkText5") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLink5.Text != register)
@@ -1601,7 +1601,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkText5 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL5") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkURL5") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLinkURL5.Text != register)
@@ -1618,7 +1618,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkURL5 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText6") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkText6") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLink6.Text != register)
@@ -1635,7 +1635,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkText6 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL6") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkURL6") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLinkURL6.Text != register)
@@ -1652,7 +1652,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkURL6 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText7") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkText7") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLink7.Text != register)
@@ -1669,7 +1669,7 @@ namespace ReBrander
                             else
                                 LoadedSettings.linkText7 = register;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL7") select (string)el.Value;
+                        applicationIDs = from el in xmlDoc.Descendants("linkURL7") select el.Value;
                         foreach (string register in applicationIDs)
                         {
                             if (textBoxLinkURL7.Text != register)
@@ -1796,7 +1796,7 @@ namespace ReBrander
                 this.Settings.embededRegistration = Form1.registration.embededRegistration;
                 this.Settings.adShown = Form1.registration.adShown;
                 this.Settings.adTabShown = Form1.registration.adTabShown;
-                this.Settings.activationKey = this.textBoxActivationKey.Text.Trim().ToLower() == "null" ? this.Settings.activationKey : this.textBoxActivationKey.Text.ToString();
+                this.Settings.activationKey = this.textBoxActivationKey.Text.Trim().ToLower() == "null" ? this.Settings.activationKey : this.textBoxActivationKey.Text;
                 this.Settings.companyName = this.textBoxCompanyName.Text.Trim().ToLower() == "null" ? this.Settings.companyName : this.textBoxCompanyName.Text;
                 this.Settings.companySite = this.textBoxCompanySite.Text.Trim().ToLower() == "null" ? this.Settings.companySite : this.textBoxCompanySite.Text;
                 this.Settings.linkText = this.textBoxLink1.Text.Trim().ToLower() == "null" ? this.Settings.linkText : this.textBoxLink1.Text;
