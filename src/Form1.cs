@@ -540,9 +540,9 @@ namespace ReBrander
                         GZipStream gs = new GZipStream(fs, CompressionMode.Decompress);
                         using (StreamReader sr = new StreamReader(gs))
                         {
-                            // The parsed document is not used further. Parsing only proves the file is
+                            // The parsed document is not kept. Parsing only proves the file is
                             // a readable settings file before FileMode.Create below empties it.
-                            XDocument xmlDoc = XDocument.Parse(sr.ReadToEnd());
+                            XDocument.Parse(sr.ReadToEnd());
                             // Closing the reader also closes the gzip and file streams beneath it,
                             // and the using block does so when parsing throws. Without this the
                             // rewrite below could not open the same path for writing.
