@@ -1119,13 +1119,13 @@ namespace ReBrander
                         sr.Close();
                     }
 
-                    IEnumerable<string> applicationIDs = from el in xmlDoc.Descendants("applicationID") select el.Value;
+                    IEnumerable<string> elementValues = from el in xmlDoc.Descendants("applicationID") select el.Value;
 
                     // If the file holds several applicationID elements, the last one wins. If it
                     // has none, applicationID stays null and the comparison below fails.
-                    foreach (string acid in applicationIDs)
+                    foreach (string value in elementValues)
                     {
-                        applicationID = acid;
+                        applicationID = value;
                     }
 
                     // A file that fails this check is rejected with a message and leaves the form
@@ -1136,555 +1136,555 @@ namespace ReBrander
                         // leaves its LoadedSettings field as it was. Convert.ToBoolean throws on
                         // text other than true or false, and that sends the whole load to the
                         // catch.
-                        applicationIDs = from el in xmlDoc.Descendants("register") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("register") select el.Value;
+                        foreach (string value in elementValues)
                         {
                             // Every branch of this nested test ends up storing the file's value.
                             // The form's current state does not change what gets loaded for this
                             // flag or the others that follow.
-                            if (radioButtonSingle.Checked != Convert.ToBoolean(register))
+                            if (radioButtonSingle.Checked != Convert.ToBoolean(value))
                             {
-                                if (this.Settings.register == Convert.ToBoolean(register))
+                                if (this.Settings.register == Convert.ToBoolean(value))
                                 {
                                     LoadedSettings.register = this.Settings.register;
                                 }
                                 else
                                 {
-                                    LoadedSettings.register = Convert.ToBoolean(register);
+                                    LoadedSettings.register = Convert.ToBoolean(value);
                                 }
                             }
                             else
-                                LoadedSettings.register = Convert.ToBoolean(register);
+                                LoadedSettings.register = Convert.ToBoolean(value);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("reqRegister") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("reqRegister") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (radioButtonDouble.Checked != Convert.ToBoolean(register))
+                            if (radioButtonDouble.Checked != Convert.ToBoolean(value))
                             {
-                                if (this.Settings.reqRegister == Convert.ToBoolean(register))
+                                if (this.Settings.reqRegister == Convert.ToBoolean(value))
                                 {
                                     LoadedSettings.reqRegister = this.Settings.reqRegister;
                                 }
                                 else
                                 {
-                                    LoadedSettings.reqRegister = Convert.ToBoolean(register);
+                                    LoadedSettings.reqRegister = Convert.ToBoolean(value);
                                 }
                             }
                             else
-                                LoadedSettings.reqRegister = Convert.ToBoolean(register);
+                                LoadedSettings.reqRegister = Convert.ToBoolean(value);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("activated") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("activated") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (radioButtonUnlocked.Checked != Convert.ToBoolean(register))
+                            if (radioButtonUnlocked.Checked != Convert.ToBoolean(value))
                             {
-                                if (this.Settings.activated == Convert.ToBoolean(register))
+                                if (this.Settings.activated == Convert.ToBoolean(value))
                                 {
                                     LoadedSettings.activated = this.Settings.activated;
                                 }
                                 else
                                 {
-                                    LoadedSettings.activated = Convert.ToBoolean(register);
+                                    LoadedSettings.activated = Convert.ToBoolean(value);
                                 }
                             }
                             else
-                                LoadedSettings.activated = Convert.ToBoolean(register);
+                                LoadedSettings.activated = Convert.ToBoolean(value);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("embededRegistration") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("embededRegistration") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (radioButtonWebInterface.Checked != Convert.ToBoolean(register))
+                            if (radioButtonWebInterface.Checked != Convert.ToBoolean(value))
                             {
-                                if (this.Settings.embededRegistration == Convert.ToBoolean(register))
+                                if (this.Settings.embededRegistration == Convert.ToBoolean(value))
                                 {
                                     LoadedSettings.embededRegistration = this.Settings.embededRegistration;
                                 }
                                 else
                                 {
-                                    LoadedSettings.embededRegistration = Convert.ToBoolean(register);
+                                    LoadedSettings.embededRegistration = Convert.ToBoolean(value);
                                 }
                             }
                             else
-                                LoadedSettings.embededRegistration = Convert.ToBoolean(register);
+                                LoadedSettings.embededRegistration = Convert.ToBoolean(value);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adShown") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("adShown") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (checkBoxDisplayAd.Checked != Convert.ToBoolean(register))
+                            if (checkBoxDisplayAd.Checked != Convert.ToBoolean(value))
                             {
-                                if (this.Settings.adShown == Convert.ToBoolean(register))
+                                if (this.Settings.adShown == Convert.ToBoolean(value))
                                 {
                                     LoadedSettings.adShown = this.Settings.adShown;
                                 }
                                 else
                                 {
-                                    LoadedSettings.adShown = Convert.ToBoolean(register);
+                                    LoadedSettings.adShown = Convert.ToBoolean(value);
                                 }
                             }
                             else
-                                LoadedSettings.adShown = Convert.ToBoolean(register);
+                                LoadedSettings.adShown = Convert.ToBoolean(value);
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adTabShown") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("adTabShown") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (checkBoxDisplayExtraTab.Checked != Convert.ToBoolean(register))
+                            if (checkBoxDisplayExtraTab.Checked != Convert.ToBoolean(value))
                             {
-                                if (this.Settings.adTabShown == Convert.ToBoolean(register))
+                                if (this.Settings.adTabShown == Convert.ToBoolean(value))
                                 {
                                     LoadedSettings.adTabShown = this.Settings.adTabShown;
                                 }
                                 else
                                 {
-                                    LoadedSettings.adTabShown = Convert.ToBoolean(register);
+                                    LoadedSettings.adTabShown = Convert.ToBoolean(value);
                                 }
                             }
                             else
-                                LoadedSettings.adTabShown = Convert.ToBoolean(register);
+                                LoadedSettings.adTabShown = Convert.ToBoolean(value);
                         }
                         // For string fields, a file value equal to this program's own default is
                         // swapped for the display placeholder. That makes it show as an unfilled
                         // field instead of looking like reseller input.
-                        applicationIDs = from el in xmlDoc.Descendants("activationKey") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("activationKey") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxActivationKey.Text != register)
+                            if (textBoxActivationKey.Text != value)
                             {
-                                if (this.Settings.activationKey == register)
+                                if (this.Settings.activationKey == value)
                                 {
                                     LoadedSettings.activationKey = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.activationKey = register;
+                                    LoadedSettings.activationKey = value;
                                 }
                             }
                             else
-                                LoadedSettings.activationKey = register;
+                                LoadedSettings.activationKey = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("companyName") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("companyName") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxCompanyName.Text != register)
+                            if (textBoxCompanyName.Text != value)
                             {
-                                if (this.Settings.companyName == register)
+                                if (this.Settings.companyName == value)
                                 {
                                     LoadedSettings.companyName = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.companyName = register;
+                                    LoadedSettings.companyName = value;
                                 }
                             }
                             else
-                                LoadedSettings.companyName = register;
+                                LoadedSettings.companyName = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("companySite") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("companySite") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxCompanySite.Text != register)
+                            if (textBoxCompanySite.Text != value)
                             {
-                                if (this.Settings.companySite == register)
+                                if (this.Settings.companySite == value)
                                 {
                                     LoadedSettings.companySite = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.companySite = register;
+                                    LoadedSettings.companySite = value;
                                 }
                             }
                             else
-                                LoadedSettings.companySite = register;
+                                LoadedSettings.companySite = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("emailPrivacy") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("emailPrivacy") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxEmailPrivacyURL.Text != register)
+                            if (textBoxEmailPrivacyURL.Text != value)
                             {
-                                if (this.Settings.emailPrivacy == register)
+                                if (this.Settings.emailPrivacy == value)
                                 {
                                     LoadedSettings.emailPrivacy = this.Settings.emailPrivacyDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.emailPrivacy = register;
+                                    LoadedSettings.emailPrivacy = value;
                                 }
                             }
                             else
-                                LoadedSettings.emailPrivacy = register;
+                                LoadedSettings.emailPrivacy = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("meta_web_form_id") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("meta_web_form_id") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxWebFormID.Text != register)
+                            if (textBoxWebFormID.Text != value)
                             {
-                                if (this.Settings.meta_web_form_id == register)
+                                if (this.Settings.meta_web_form_id == value)
                                 {
                                     LoadedSettings.meta_web_form_id = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.meta_web_form_id = register;
+                                    LoadedSettings.meta_web_form_id = value;
                                 }
                             }
                             else
-                                LoadedSettings.meta_web_form_id = register;
+                                LoadedSettings.meta_web_form_id = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("listname") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("listname") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxListName.Text != register)
+                            if (textBoxListName.Text != value)
                             {
-                                if (this.Settings.listname == register)
+                                if (this.Settings.listname == value)
                                 {
                                     LoadedSettings.listname = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.listname = register;
+                                    LoadedSettings.listname = value;
                                 }
                             }
                             else
-                                LoadedSettings.listname = register;
+                                LoadedSettings.listname = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("confirmSite") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("confirmSite") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxConfirmationURL.Text != register)
+                            if (textBoxConfirmationURL.Text != value)
                             {
-                                if (this.Settings.confirmSite == register)
+                                if (this.Settings.confirmSite == value)
                                 {
                                     LoadedSettings.confirmSite = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.confirmSite = register;
+                                    LoadedSettings.confirmSite = value;
                                 }
                             }
                             else
-                                LoadedSettings.confirmSite = register;
+                                LoadedSettings.confirmSite = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("formName") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("formName") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (this.textBoxApplicationName.Text != register)
+                            if (this.textBoxApplicationName.Text != value)
                             {
-                                if (this.Settings.formName == register)
+                                if (this.Settings.formName == value)
                                 {
                                     LoadedSettings.formName = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.formName = register;
+                                    LoadedSettings.formName = value;
                                 }
                             }
                             else
-                                LoadedSettings.formName = register;
+                                LoadedSettings.formName = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adTabName") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("adTabName") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxTabName.Text != register)
+                            if (textBoxTabName.Text != value)
                             {
-                                if (this.Settings.adTabName == register)
+                                if (this.Settings.adTabName == value)
                                 {
                                     LoadedSettings.adTabName = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.adTabName = register;
+                                    LoadedSettings.adTabName = value;
                                 }
                             }
                             else
-                                LoadedSettings.adTabName = register;
+                                LoadedSettings.adTabName = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("adURL") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("adURL") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxAdURL.Text != register)
+                            if (textBoxAdURL.Text != value)
                             {
-                                if (this.Settings.adURL == register)
+                                if (this.Settings.adURL == value)
                                 {
                                     LoadedSettings.adURL = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.adURL = register;
+                                    LoadedSettings.adURL = value;
                                 }
                             }
                             else
-                                LoadedSettings.adURL = register;
+                                LoadedSettings.adURL = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("registerURL") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("registerURL") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxWebFormID.Text != register)
+                            if (textBoxWebFormID.Text != value)
                             {
-                                if (this.Settings.registerURL == register)
+                                if (this.Settings.registerURL == value)
                                 {
                                     LoadedSettings.registerURL = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.registerURL = register;
+                                    LoadedSettings.registerURL = value;
                                 }
                             }
                             else
-                                LoadedSettings.registerURL = register;
+                                LoadedSettings.registerURL = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("thankYouURL") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("thankYouURL") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxListName.Text != register)
+                            if (textBoxListName.Text != value)
                             {
-                                if (this.Settings.thankYouURL == register)
+                                if (this.Settings.thankYouURL == value)
                                 {
                                     LoadedSettings.thankYouURL = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.thankYouURL = register;
+                                    LoadedSettings.thankYouURL = value;
                                 }
                             }
                             else
-                                LoadedSettings.thankYouURL = register;
+                                LoadedSettings.thankYouURL = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkText") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLink1.Text != register)
+                            if (textBoxLink1.Text != value)
                             {
-                                if (this.Settings.linkText == register)
+                                if (this.Settings.linkText == value)
                                 {
                                     LoadedSettings.linkText = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkText = register;
+                                    LoadedSettings.linkText = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkText = register;
+                                LoadedSettings.linkText = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkURL") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLinkURL1.Text != register)
+                            if (textBoxLinkURL1.Text != value)
                             {
-                                if (this.Settings.linkURL == register)
+                                if (this.Settings.linkURL == value)
                                 {
                                     LoadedSettings.linkURL = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkURL = register;
+                                    LoadedSettings.linkURL = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkURL = register;
+                                LoadedSettings.linkURL = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText2") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkText2") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLink2.Text != register)
+                            if (textBoxLink2.Text != value)
                             {
-                                if (this.Settings.linkText2 == register)
+                                if (this.Settings.linkText2 == value)
                                 {
                                     LoadedSettings.linkText2 = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkText2 = register;
+                                    LoadedSettings.linkText2 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkText2 = register;
+                                LoadedSettings.linkText2 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL2") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkURL2") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLinkURL2.Text != register)
+                            if (textBoxLinkURL2.Text != value)
                             {
-                                if (this.Settings.linkURL2 == register)
+                                if (this.Settings.linkURL2 == value)
                                 {
                                     LoadedSettings.linkURL2 = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkURL2 = register;
+                                    LoadedSettings.linkURL2 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkURL2 = register;
+                                LoadedSettings.linkURL2 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText3") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkText3") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLink3.Text != register)
+                            if (textBoxLink3.Text != value)
                             {
-                                if (this.Settings.linkText3 == register)
+                                if (this.Settings.linkText3 == value)
                                 {
                                     LoadedSettings.linkText3 = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkText3 = register;
+                                    LoadedSettings.linkText3 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkText3 = register;
+                                LoadedSettings.linkText3 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL3") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkURL3") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLinkURL3.Text != register)
+                            if (textBoxLinkURL3.Text != value)
                             {
-                                if (this.Settings.linkURL3 == register)
+                                if (this.Settings.linkURL3 == value)
                                 {
                                     LoadedSettings.linkURL3 = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkURL3 = register;
+                                    LoadedSettings.linkURL3 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkURL3 = register;
+                                LoadedSettings.linkURL3 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText4") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkText4") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLink4.Text != register)
+                            if (textBoxLink4.Text != value)
                             {
-                                if (this.Settings.linkText4 == register)
+                                if (this.Settings.linkText4 == value)
                                 {
                                     LoadedSettings.linkText4 = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkText4 = register;
+                                    LoadedSettings.linkText4 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkText4 = register;
+                                LoadedSettings.linkText4 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL4") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkURL4") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLinkURL4.Text != register)
+                            if (textBoxLinkURL4.Text != value)
                             {
-                                if (this.Settings.linkURL4 == register)
+                                if (this.Settings.linkURL4 == value)
                                 {
                                     LoadedSettings.linkURL4 = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkURL4 = register;
+                                    LoadedSettings.linkURL4 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkURL4 = register;
+                                LoadedSettings.linkURL4 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText5") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkText5") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLink5.Text != register)
+                            if (textBoxLink5.Text != value)
                             {
-                                if (this.Settings.linkText5 == register)
+                                if (this.Settings.linkText5 == value)
                                 {
                                     LoadedSettings.linkText5 = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkText5 = register;
+                                    LoadedSettings.linkText5 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkText5 = register;
+                                LoadedSettings.linkText5 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL5") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkURL5") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLinkURL5.Text != register)
+                            if (textBoxLinkURL5.Text != value)
                             {
-                                if (this.Settings.linkURL5 == register)
+                                if (this.Settings.linkURL5 == value)
                                 {
                                     LoadedSettings.linkURL5 = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkURL5 = register;
+                                    LoadedSettings.linkURL5 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkURL5 = register;
+                                LoadedSettings.linkURL5 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText6") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkText6") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLink6.Text != register)
+                            if (textBoxLink6.Text != value)
                             {
-                                if (this.Settings.linkText6 == register)
+                                if (this.Settings.linkText6 == value)
                                 {
                                     LoadedSettings.linkText6 = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkText6 = register;
+                                    LoadedSettings.linkText6 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkText6 = register;
+                                LoadedSettings.linkText6 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL6") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkURL6") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLinkURL6.Text != register)
+                            if (textBoxLinkURL6.Text != value)
                             {
-                                if (this.Settings.linkURL6 == register)
+                                if (this.Settings.linkURL6 == value)
                                 {
                                     LoadedSettings.linkURL6 = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkURL6 = register;
+                                    LoadedSettings.linkURL6 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkURL6 = register;
+                                LoadedSettings.linkURL6 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkText7") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkText7") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLink7.Text != register)
+                            if (textBoxLink7.Text != value)
                             {
-                                if (this.Settings.linkText7 == register)
+                                if (this.Settings.linkText7 == value)
                                 {
                                     LoadedSettings.linkText7 = this.Settings.defaultDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkText7 = register;
+                                    LoadedSettings.linkText7 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkText7 = register;
+                                LoadedSettings.linkText7 = value;
                         }
-                        applicationIDs = from el in xmlDoc.Descendants("linkURL7") select el.Value;
-                        foreach (string register in applicationIDs)
+                        elementValues = from el in xmlDoc.Descendants("linkURL7") select el.Value;
+                        foreach (string value in elementValues)
                         {
-                            if (textBoxLinkURL7.Text != register)
+                            if (textBoxLinkURL7.Text != value)
                             {
-                                if (this.Settings.linkURL7 == register)
+                                if (this.Settings.linkURL7 == value)
                                 {
                                     LoadedSettings.linkURL7 = this.Settings.defaultSiteDisplay;
                                 }
                                 else
                                 {
-                                    LoadedSettings.linkURL7 = register;
+                                    LoadedSettings.linkURL7 = value;
                                 }
                             }
                             else
-                                LoadedSettings.linkURL7 = register;
+                                LoadedSettings.linkURL7 = value;
                         }
 
                         // The form is only updated after every element has been read. A parse
