@@ -543,11 +543,10 @@ namespace ReBrander
                             // The parsed document is not kept. Parsing only proves the file is
                             // a readable settings file before FileMode.Create below empties it.
                             XDocument.Parse(sr.ReadToEnd());
-                            // Closing the reader also closes the gzip and file streams beneath it,
-                            // and the using block does so when parsing throws. Without this the
-                            // rewrite below could not open the same path for writing.
-                            sr.Close();
                         }
+                        // Leaving the using block closes the reader and the gzip and file streams
+                        // beneath it, also when parsing throws. Without this the rewrite below
+                        // could not open the same path for writing.
 
                         try
                         {
@@ -1116,7 +1115,6 @@ namespace ReBrander
                     using (StreamReader sr = new StreamReader(gs))
                     {
                         xmlDoc = XDocument.Parse(sr.ReadToEnd());
-                        sr.Close();
                     }
 
                     IEnumerable<string> elementValues = from el in xmlDoc.Descendants("applicationID") select el.Value;
